@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
+using MJCJudge;
 
 // MJCalc ver 2.4.3.0 2023/03/02
 namespace MJCalc {

@@ -6,6 +6,7 @@ using System.Media;
 using System.Windows.Forms;
 using System.Text;
 using System.IO;
+using MJCJudge;
 
 namespace MJCalc {
 	/// <summary>点数計算画面</summary>
