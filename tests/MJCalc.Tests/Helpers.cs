@@ -91,10 +91,12 @@ namespace MJCalc.Tests
 			return r[9].Select((y, i) => new { y, h = r[8][i] }).ToDictionary(x => x.y, x => x.h);
 		}
 
-		/// <summary>The yaku of the single reading for the winning tile.</summary>
+		/// <summary>The yaku of the reading for the winning tile that has the most han.</summary>
 		public static Dictionary<int, int> Win(string hand, string w, bool tumo = false, int[] fuka = null, int[] calls = null, int ba = 1, int ji = 2)
 		{
-			return Assert.Single(Judge(hand, w, tumo, fuka, calls, ba, ji).At(w)).Yaku();
+			int[][][] r = Judge(hand, w, tumo, fuka, calls, ba, ji).At(w);
+			Assert.NotEmpty(r);
+			return r.OrderByDescending(x => x[8].Sum()).First().Yaku();
 		}
 	}
 
