@@ -150,18 +150,9 @@ namespace MJCJudge
 			int n = count.Sum();
 
 			//雀頭と面子
-			for (int p = 1; p < 40; p++)
+			foreach (List<int>[] s in JanTouMenTu(count))
 			{
-				if (count[p] < 2) { continue; }
-				count[p] -= 2;
-				List<List<int>[]> sets = new List<List<int>[]>();
-				MenTuSplit(count, 1, new List<int>(), new List<int>(), sets);
-				count[p] += 2;
-				foreach (List<int>[] s in sets)
-				{
-					HaiSi h = Best(StdOptions(p, s[0], s[1], w, total));
-					if (h != null) { list.Add(h); }
-				}
+				list.Add(Best(StdOptions(s[2][0], s[0], s[1], w, total)));
 			}
 
 			if (n == 14)
@@ -179,6 +170,24 @@ namespace MJCJudge
 				list.AddRange(TuHaRonReadings(count, total, w));
 			}
 			return list;
+		}
+
+		/// <summary>
+		/// 雀頭と面子への分け方（0:刻子, 1:順子, 2:{雀頭}）
+		/// </summary>
+		private static List<List<int>[]> JanTouMenTu(int[] count)
+		{
+			List<List<int>[]> res = new List<List<int>[]>();
+			for (int p = 1; p < 40; p++)
+			{
+				if (count[p] < 2) { continue; }
+				count[p] -= 2;
+				List<List<int>[]> sets = new List<List<int>[]>();
+				MenTuSplit(count, 1, new List<int>(), new List<int>(), sets);
+				count[p] += 2;
+				res.AddRange(sets.Select(m => new List<int>[] { m[0], m[1], new List<int> { p } }));
+			}
+			return res;
 		}
 
 		/// <summary>
@@ -430,27 +439,20 @@ namespace MJCJudge
 				if (ryu.Any(t => count[t] == 0)) { continue; }
 				foreach (int t in ryu) { count[t]--; }
 				List<HaiSi> options = new List<HaiSi>();
-				for (int p = 1; p < 40; p++)
+				foreach (List<int>[] m in JanTouMenTu(count))
 				{
-					if (count[p] < 2) { continue; }
-					count[p] -= 2;
-					List<List<int>[]> sets = new List<List<int>[]>();
-					MenTuSplit(count, 1, new List<int>(), new List<int>(), sets);
-					count[p] += 2;
-					foreach (List<int>[] m in sets)
+					int p = m[2][0];
+					List<HaiSi> o = StdOptions(p, m[0], m[1], w, total).ToList();
+					if (ryu.Contains(w))
 					{
-						List<HaiSi> o = StdOptions(p, m[0], m[1], w, total).ToList();
-						if (ryu.Contains(w))
-						{
-							o.Add(Std(p, m[0], m[1], w, TuHa, -1, total));
-						}
-						foreach (HaiSi h in o)
-						{
-							//組合竜の9枚は面子の役を持たない
-							h.Yaku = TuHaRonYaku(w, total);
-							h.TanTu.AddRange(ryu.OrderBy(t => t));
-							options.Add(h);
-						}
+						o.Add(Std(p, m[0], m[1], w, TuHa, -1, total));
+					}
+					foreach (HaiSi h in o)
+					{
+						//組合竜の9枚は面子の役を持たない
+						h.Yaku = TuHaRonYaku(w, total);
+						h.TanTu.AddRange(ryu.OrderBy(t => t));
+						options.Add(h);
 					}
 				}
 				foreach (int t in ryu) { count[t]++; }
