@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -88,6 +89,10 @@ namespace MJCalc.Tests
 				using (MJCalc f = Ui.Open())
 				{
 					Ui.Call(f, "btn_Initialize_Click");
+					Ui.Enter(f, "234m567p345s22s67m", "8m");
+					Ui.Get<TextBox>(f, "txt_HistoryTitle").Text = "平和";
+					Ui.Call(f, "btn_HistorySave_Click");
+					Ui.Call(f, "btn_Initialize_Click");
 					Ui.Get<RadioButton>(f, "rb_Pon").Checked = true;
 					Ui.Click(f, "5z");
 					Ui.Get<RadioButton>(f, "rb_TanTu").Checked = true;
@@ -95,20 +100,23 @@ namespace MJCalc.Tests
 					Ui.Get<TextBox>(f, "txt_HistoryTitle").Text = "白のみ";
 					Ui.Call(f, "btn_HistorySave_Click");
 					Ui.Call(f, "btn_Initialize_Click");
-					Assert.Empty(Ui.Get<System.Collections.Generic.List<int>>(f, "i_lMenZen"));
 
 					Ui.OnDialog<MJCHistory>(h =>
 					{
 						DataGridView dgv = Ui.Get<DataGridView>(h, "dgv_History");
-						Assert.Equal("白のみ", dgv[0, 0].Value);
-						dgv.CurrentCell = dgv[0, 0];
+						Assert.Equal(new[] { "平和", "白のみ" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+						dgv.CurrentCell = dgv[0, 1];
 						Ui.Call(h, "btn_Load_Click");
 					});
 					Ui.Call(f, "btn_HistoryLoad_Click");
-					Assert.Equal(Hand.Tiles("123m456p789s1s"), Ui.Get<System.Collections.Generic.List<int>>(f, "i_lMenZen").OrderBy(x => x));
-					Assert.Equal(new[] { 48, 5 }, Ui.Get<System.Collections.Generic.List<int>>(f, "i_lFuRo"));
+					Assert.Equal(Hand.Tiles("123m456p789s1s"), Ui.Get<List<int>>(f, "i_lMenZen").OrderBy(x => x));
+					Assert.Equal(new[] { 48, 5 }, Ui.Get<List<int>>(f, "i_lFuRo"));
 					Assert.Equal(31, Ui.Get<int>(f, "i_AgariHai"));
-					Assert.Equal(0, Ui.Get<int>(f, "dgvLine"));
+
+					int row = -1;
+					Ui.OnDialog<MJCHistory>(h => row = Ui.Get<DataGridView>(h, "dgv_History").CurrentCell.RowIndex);
+					Ui.Call(f, "btn_HistoryLoad_Click");
+					Assert.Equal(1, row);
 				}
 			});
 		}
