@@ -43,8 +43,7 @@ namespace MJCalc
 						while (sr.Peek() > -1)
 						{
 							string[] rd = sr.ReadLine().Split(':');
-							if (rd.Length < 4) { continue; }
-							// 3番目以降の「:」はタイトルの一部
+							// タイトルに「:」が入力された場合、4つ目以降の項目は全てタイトル
 							string title = string.Join(":", rd.Skip(3));
 							string furo = "";
 							string[] f = rd[1].Split(',');
@@ -70,9 +69,9 @@ namespace MJCalc
 			{
 				dgv_History.CurrentCell = dgv_History[0, DgvLine];
 			}
-			else if (dgv_History.Rows.Count > 0)
+			else
 			{
-				dgv_History.ClearSelection();
+				dgv_History.CurrentCell = null;
 			}
 		}
 
