@@ -674,7 +674,7 @@ namespace MJCalc
             {
                 p = fu * (int)Math.Pow(2, 2 + han);
             }
-            else if (han == 5 || (han == 4 && fu >= n3KanTu))
+            else if (han == 5 || (han == 4 && fu >= n3KanTu) || (han == 3 && fu >= nChinTanHon) || (han == 2 && fu >= 130))
             {
                 p = 2000;
             }

@@ -67,6 +67,17 @@ namespace MJCalc.Tests
 		}
 
 		[Fact]
+		public void PointsReachManganAboveTheBandsOfFuAndHan()
+		{
+			Func<int, int, int> point = (fu, han) => (int)typeof(MJCalc).GetMethod("CalcPoint", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, new object[] { fu, han });
+			Assert.Equal(1920, point(30, 4));
+			Assert.Equal(2000, point(40, 4));
+			Assert.Equal(2000, point(70, 3));
+			Assert.Equal(2000, point(130, 2));
+			Assert.Equal(8000, point(30, 13));
+		}
+
+		[Fact]
 		public void RandomHandIsCompleteAndReadyToJudge()
 		{
 			Ui.Run(() =>
