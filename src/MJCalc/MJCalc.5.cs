@@ -277,7 +277,7 @@ namespace MJCalc
                             }
                             yakuYakumann += "<tr>";
                             yakuYakumann += "<td width=\"230\">";
-                            yakuYakumann += "<font style=\"color:Lime; font-size:1.2em;\">" + dic_Yaku[haisi[9][i]];
+                            yakuYakumann += "<font style=\"color:Lime; font-size:1.2em;\">" + dic_Yaku[haisi[9][i]] + "</font>";
                             yakuYakumann += "</td>";
                             yakuYakumann += string.Format("<td><font style=\"color:Lime; font-size:1.2em;\">{0}飜</font></td>", haisi[8][i]);
                             yakuYakumann += "</tr>";
@@ -510,8 +510,8 @@ namespace MJCalc
                         {
                             s_HaiSi += "<div style=\"text-indent:100px;\">";
                             // On a discard win the discarder's line shows p2, the full rounded
-                            // total.
-                            s_HaiSi += "放銃者 → " + p2.ToString("#,0") + "点";
+                            // total, less what the liable player pays.
+                            s_HaiSi += "放銃者 → " + (p2 - pao_p * oyako).ToString("#,0") + "点";
 
                             // 本場
                             if (nm_HonBa.Value > 0)
@@ -564,9 +564,9 @@ namespace MJCalc
                             }
                             s_HaiSi += "</div>";
 
-                            // p3 is reused here for each non-dealer's share, which is the full
-                            // base p rounded up.
-                            p3 = p % nSinKanSen == 0 ? p : p / nSinKanSen * nSinKanSen + nSinKanSen;
+                            // p3 is reused here for each non-dealer's share, which is the base left
+                            // after the liable share, rounded up.
+                            p3 = (p - pao_p) % nSinKanSen == 0 ? (p - pao_p) : (p - pao_p) / nSinKanSen * nSinKanSen + nSinKanSen;
                             s_HaiSi += "<div style=\"text-indent:100px;\">";
                             s_HaiSi += "子 → " + p3.ToString("#,0") + "点";
 
@@ -594,7 +594,7 @@ namespace MJCalc
                         if ((p - pao_p) > 0)
                         {
                             s_HaiSi += "<div style=\"text-indent:100px;\">";
-                            s_HaiSi += "放銃者 → " + p2.ToString("#,0") + "点";
+                            s_HaiSi += "放銃者 → " + (p2 - pao_p * oyako).ToString("#,0") + "点";
 
                             if (nm_HonBa.Value > 0)
                             {

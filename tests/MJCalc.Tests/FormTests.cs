@@ -62,6 +62,25 @@ namespace MJCalc.Tests
 					}
 					Assert.Contains("alt=\"伍萬\"", html.Substring(win.Length));
 					Assert.False(Directory.Exists(Ui.Get<string>(f, "s_Temp")));
+
+					// 大三元 (liable) and 字一色 won by a non-dealer: the liable player pays the 大三元 share and
+					// the others only the rest, on a self-draw and on a discard win
+					Ui.Call(f, "btn_Initialize_Click");
+					Ui.Get<RadioButton>(f, "rb_Pon").Checked = true;
+					Ui.Click(f, "567z");
+					Ui.Get<RadioButton>(f, "rb_TanTu").Checked = true;
+					Ui.Enter(f, "1112z", "2z");
+					Ui.Get<RadioButton>(f, "rb_JiNan").Checked = true;
+					Ui.OnDialog<MJCResult>(r => html = r.s_Html);
+					Ui.Call(f, "btn_Judgement_Click");
+					foreach (string y in new[] { "親 → 16,000点", "子 → 8,000点", "包則者 → 32,000点" })
+					{
+						Assert.Contains(y, html);
+					}
+					Ui.Get<RadioButton>(f, "rb_Ron").Checked = true;
+					Ui.OnDialog<MJCResult>(r => html = r.s_Html);
+					Ui.Call(f, "btn_Judgement_Click");
+					Assert.Contains("放銃者 → 32,000点", html);
 				}
 			});
 		}
