@@ -9,6 +9,13 @@ namespace Common
         public string Keta(string str)
         {
             string sosu = "";
+            string fugo = "";
+            if (str.StartsWith("-"))
+            {
+                // The minus sign is put back in front and takes no unit.
+                fugo = "-";
+                str = str.Substring(1);
+            }
             if (str.IndexOf(".") >= 0) 
             {
                 // The decimal part keeps its dot and is appended ungrouped.
@@ -24,14 +31,14 @@ namespace Common
             // Groups of four from the right, so "123456789" gives "1億2345万6789".
             for (int i = str.Length; i >= 4; i -= 4)
             {
-                retarr.Add(str.Substring(i - 4, 4) + (c + 1 > unit.Length - 1 ? "超" : unit[c++]));
+                retarr.Add(str.Substring(i - 4, 4) + (c > unit.Length - 1 ? "超" : unit[c++]));
                 // A leftover head of one to three digits takes the next unit.
-                if (i - 4 < 4 && i - 4 > 0) retarr.Add(str.Substring(0, i - 4) + (c + 1 > unit.Length - 1 ? "超" : unit[c++]));
+                if (i - 4 < 4 && i - 4 > 0) retarr.Add(str.Substring(0, i - 4) + (c > unit.Length - 1 ? "超" : unit[c++]));
             }
             string ret = "";
             for (int i = retarr.Count - 1; i >= 0; i--) ret += retarr[i];
 
-            return ret + sosu;
+            return fugo + ret + sosu;
         }
     }
 }

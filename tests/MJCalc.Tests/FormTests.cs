@@ -36,6 +36,7 @@ namespace MJCalc.Tests
 					Ui.Call(f, "btn_About_Click");
 					Assert.Equal("2.4.3.0", version);
 					Assert.Equal("960", child);
+					Assert.Equal("-1234万5678", new Common.Kanji().Keta("-12345678"));
 				}
 			});
 		}
