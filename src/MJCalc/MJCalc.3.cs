@@ -446,6 +446,7 @@ namespace MJCalc {
         private void btn_About_Click(object sender, EventArgs e) {
             MJCAbout frmAbout = new MJCAbout(TopMost);
             frmAbout.ShowDialog();
+            frmAbout.Dispose();
         }
         private void btn_Sort_Click(object sender, EventArgs e) {
             i_lMenZen.Sort();
@@ -560,6 +561,7 @@ namespace MJCalc {
             rule_DisplayYaku = frmRule.chk_Display.Checked;
             rule_Pao = frmRule.chk_Pao.Checked;
             rule_PaoNot4KanTu = frmRule.chk_PaoNot4KanTu.Checked;
+            frmRule.Dispose();
         }
         private void btn_HistoryLoad_Click(object sender, EventArgs e) {
             MJCHistory frmHistory = new MJCHistory(TopMost) {
@@ -567,6 +569,8 @@ namespace MJCalc {
             };
             frmHistory.ShowDialog();
             dgvLine = frmHistory.DgvLine;
+            // The chosen hand stays in s_lTeHai after the form is released.
+            frmHistory.Dispose();
             if (frmHistory.s_lTeHai.Count == 0) { return; }
             btn_Initialize.PerformClick();
             bool bln_Sound = chk_Sound.Checked;

@@ -215,10 +215,12 @@ namespace MJCalc {
 			for (int i = 0; i < i_arHaiIndex.Length; i++) {
 				Bitmap bp = new Bitmap(pic_Hai[i_arHaiIndex[i]].Image);
 				bp.Save(s_Temp + "\\" + pic_Hai[i_arHaiIndex[i]].Name + ".png");
+				bp.Dispose();
 			}
 			//裏面牌画像
 			Bitmap bp_Back = new Bitmap(Properties.Resources.Back);
 			bp_Back.Save(s_Temp + "\\pic_Back.png");
+			bp_Back.Dispose();
 			//空白牌画像
 			Bitmap bp_Empty = new Bitmap(Properties.Resources.Empty);
 			bp_Empty.Save(s_Temp + "\\pic_Empty.png");
@@ -229,6 +231,7 @@ namespace MJCalc {
 			int[][][] haiSi = new Mahjang().get_HaiSi(tehai, false);
 			MJCResult Results = new MJCResult(CreateHTML(tehai, haiSi), this.TopMost);
 			Results.ShowDialog();
+			Results.Dispose();
 			//一時ファイルのクリア
 			if (Directory.Exists(s_Temp)) {
 				DirectoryInfo di = new DirectoryInfo(s_Temp);
@@ -475,9 +478,9 @@ namespace MJCalc {
 				foreach (RadioButton rb in rb_FuKa) {
 					if (rb.Checked) {
 						rb.ForeColor = Color.Yellow;
-						// The riichi sound plays once for each checked button in the group every
-						// time this runs.
-						snd_Reach.Play();
+						// While the sound is on, the riichi sound plays once for each checked
+						// button in the group every time this runs.
+						if (chk_Sound.Checked) { snd_Reach.Play(); }
 					} else {
 						rb.ForeColor = Color.Gray;
 					}
