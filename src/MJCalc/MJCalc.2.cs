@@ -432,13 +432,15 @@ namespace MJCalc
 			}
 			catch (IOException)
 			{
-				// The message is shown and closing continues. The write below still runs with
-				// whatever s holds at this point.
+				// The message is shown and closing continues. The write below is skipped, so the
+				// file keeps the lines that were not read.
 				MessageBox.Show("I/O Error !", "I/O Error !", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
 			}
 			catch (Exception)
 			{
 				MessageBox.Show("Error !", "Error !", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
 			}
 
 			// 文字列の内容をファイルに上書きする、ファイルが存在しない場合、新しくファイルを作成し、そこに書き込む
