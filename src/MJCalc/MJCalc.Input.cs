@@ -306,7 +306,7 @@ namespace MJCalc
 					break;
 
 				// 場風
-				case Keys.Control | Keys.Space | Keys.LButton:
+				case Keys.Control | Keys.PageUp:
 					int ln = 0;
 					foreach (var (rdo, i) in rb_BaKaze.Indexed())
 					{ 
@@ -323,7 +323,7 @@ namespace MJCalc
 					rb_BaKaze[ln].Checked = true;
 					RefrectRadioButton(rb_BaKaze[ln], e);
 					break;
-				case Keys.Control | Keys.Space | Keys.RButton:
+				case Keys.Control | Keys.PageDown:
 					int rn = 0;
 					foreach (var (rdo, i) in rb_BaKaze.Indexed())
 					{
@@ -394,12 +394,12 @@ namespace MJCalc
 					// 位置の読み込んだ内容を新しい座標に変え、文字列として格納させる
 					using (var sr = new StreamReader(s_FileInit, System.Text.Encoding.GetEncoding("utf-8")))
 					{
-						while ((sr.Peek() > -1))
+						while (sr.Peek() > -1)
 						{
 							string[] s1 = sr.ReadLine().Split(',');
 							// A WindowState line needs at least three comma fields, or the index
 							// below throws and lands in the generic catch.
-							if ((s1[0] == "WindowState"))
+							if (s1[0] == "WindowState")
 							{
 								// フォームの座標を変更して格納
 								s1[1] = Left.ToString();
