@@ -385,11 +385,11 @@ namespace MJCalc {
             i_TehaiCalc[2] = new int[] { i_AgariHai };
 
             int[] i_BaKazeJiKaze = new int[2];
-            foreach (var one in TupleEnumerable.Indexed(rb_BaKaze)) {
-                if (one.Item1.Checked) { i_BaKazeJiKaze[0] = one.Item2 + 1; }
+            foreach (var (rdo, i) in rb_BaKaze.Indexed()) {
+                if (rdo.Checked) { i_BaKazeJiKaze[0] = i + 1; }
             }
-            foreach (var one in TupleEnumerable.Indexed(rb_JiKaze)) {
-                if (one.Item1.Checked) { i_BaKazeJiKaze[1] = one.Item2 + 1; }
+            foreach (var (rdo, i) in rb_JiKaze.Indexed()) {
+                if (rdo.Checked) { i_BaKazeJiKaze[1] = i + 1; }
             }
             i_TehaiCalc[3] = i_BaKazeJiKaze;
 
@@ -403,33 +403,33 @@ namespace MJCalc {
             i_TehaiCalc[5] = new int[0];
 
             List<int> tempYaku = new List<int>();
-            foreach (var one in TupleEnumerable.Indexed(rb_FuKa)) {
-                if (one.Item1.Checked) { tempYaku.Add(one.Item2 + 1); }
+            foreach (var (rdo, i) in rb_FuKa.Indexed()) {
+                if (rdo.Checked) { tempYaku.Add(i + 1); }
             }
 
             // chk maps the position of each checkbox to a yaku code. Position 1 counts only on
             // tsumo and positions 2 and 3 only on ron, so a box that does not fit the win type is
             // dropped.
             int[] chk = new int[] { 4, 7, 10, 12, 13 };
-            foreach (var one in TupleEnumerable.Indexed(chk_FuKa)) {
-                if (one.Item1.Checked) {
-                    switch (one.Item2) {
+            foreach (var (cb, i) in chk_FuKa.Indexed()) {
+                if (cb.Checked) {
+                    switch (i) {
                         case 1:
-                            if (rb_TuMo.Checked) { tempYaku.Add(chk[one.Item2]); }
+                            if (rb_TuMo.Checked) { tempYaku.Add(chk[i]); }
                             break;
                         case 2:
                         case 3:
-                            if (rb_Ron.Checked) { tempYaku.Add(chk[one.Item2]); }
+                            if (rb_Ron.Checked) { tempYaku.Add(chk[i]); }
                             break;
                         default:
-                            tempYaku.Add(chk[one.Item2]);
+                            tempYaku.Add(chk[i]);
                             break;
                     }
                 }
             }
             chk = new int[] { 17, 18, 19, 22, 23 };
-            foreach (var one in TupleEnumerable.Indexed(rb_MuKei)) {
-                if (one.Item1.Checked) { tempYaku.Add(chk[one.Item2]); }
+            foreach (var (rdo, i) in rb_MuKei.Indexed()) {
+                if (rdo.Checked) { tempYaku.Add(chk[i]); }
             }
             i_TehaiCalc[5] = tempYaku.ToArray();
 
