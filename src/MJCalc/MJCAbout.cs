@@ -62,19 +62,19 @@ namespace MJCalc
             // of 200 fu and 170 han passes every fixed-width integer. The fu range 10–200 fits
             // ushort and han 1–170 fits byte.
             this.lbl_AoTenJoMe2Child.Text     =
-            ((BigInteger) ((ushort) this.nm_Fu.Value) *              (BigInteger.Pow((BigInteger) 2, (byte) this.nm_Han.Value + 2) * 4)                  ).ToString("#,0");
+            ((ushort) this.nm_Fu.Value * BigInteger.Pow(2, (byte) this.nm_Han.Value + 2) * 4).ToString("#,0");
 
             this.lbl_AoTenJoMe2Parent.Text    =
-            ((BigInteger) ((ushort) this.nm_Fu.Value) *              (BigInteger.Pow((BigInteger) 2, (byte) this.nm_Han.Value + 2) * 6)                  ).ToString("#,0");
+            ((ushort) this.nm_Fu.Value * BigInteger.Pow(2, (byte) this.nm_Han.Value + 2) * 6).ToString("#,0");
 
             this.lbl_AoTenJoChild2Parent.Text =
-            ((BigInteger) ((ushort) this.nm_Fu.Value) *              (BigInteger.Pow((BigInteger) 2, (byte) this.nm_Han.Value + 2) * 2)                  ).ToString("#,0");
+            ((ushort) this.nm_Fu.Value * BigInteger.Pow(2, (byte) this.nm_Han.Value + 2) * 2).ToString("#,0");
 
             this.lbl_AoTenJoChild2Child.Text  =
-            ((BigInteger) ((ushort) this.nm_Fu.Value) *              (BigInteger.Pow((BigInteger) 2, (byte) this.nm_Han.Value + 2)    )                  ).ToString("#,0");
+            ((ushort) this.nm_Fu.Value * BigInteger.Pow(2, (byte) this.nm_Han.Value + 2)).ToString("#,0");
 
             this.lbl_AoTenJoParent2Child.Text =
-            ((BigInteger) ((ushort) this.nm_Fu.Value) * (BigInteger) (BigInteger.Pow((BigInteger) 2, (byte) this.nm_Han.Value + 2) * 2)                  ).ToString("#,0");
+            ((ushort) this.nm_Fu.Value * BigInteger.Pow(2, (byte) this.nm_Han.Value + 2) * 2).ToString("#,0");
 
             Kanji ks = new Kanji();
 

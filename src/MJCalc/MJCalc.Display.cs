@@ -94,7 +94,7 @@ namespace MJCalc {
 									//副露が複数ある場合は種類順に並び変える
 									List<List<int>> li_FuRo = new List<List<int>>();
 									for (int i = 0; i < ls_HstValue[1].Split(',').Length; i += 2) {
-										li_FuRo.Add(new List<int>() { int.Parse(ls_HstValue[1].Split(',')[i].ToString()), int.Parse(ls_HstValue[1].Split(',')[i + 1].ToString()) });
+										li_FuRo.Add(new List<int>() { int.Parse(ls_HstValue[1].Split(',')[i]), int.Parse(ls_HstValue[1].Split(',')[i + 1]) });
 									}
 									//副露の種類の昇順に並び変える
 									for (int i = 0; i < li_FuRo.Count - 1; i++) {
