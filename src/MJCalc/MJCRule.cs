@@ -152,15 +152,15 @@ namespace MJCalc
 					using (StreamWriter sw = new StreamWriter(s_FileRule, false, System.Text.Encoding.GetEncoding("utf-8")))
 					{
 						// Three slots match ColumnCount = 3 and are overwritten for each row.
-						String[] sw_point = { "", "", "" };
+						String[] sw_Cells = { "", "", "" };
 						for (int i = 0; i < dgv_Rule.Rows.Count; i++)
 						{
-							DataGridViewRow dgv_Row_Wind = dgv_Rule.Rows[i];
+							DataGridViewRow dgv_Row = dgv_Rule.Rows[i];
 							for (int j = 0; j < dgv_Rule.Columns.Count; j++)
 							{
-								sw_point[j] = dgv_Row_Wind.Cells[j].Value.ToString();
+								sw_Cells[j] = dgv_Row.Cells[j].Value.ToString();
 							}
-							sw.WriteLine(string.Join(",", sw_point));
+							sw.WriteLine(string.Join(",", sw_Cells));
 						}
 					}
 				}
