@@ -267,7 +267,7 @@ namespace MJCalc
 				case Keys.PageUp:
 					int n = 0;
 					// If no seat wind is checked, n stays 0 and the step back wraps it to 3.
-					foreach (var (rdo, i)in rb_JiKaze.Indexed())
+					foreach (var (rdo, i) in rb_JiKaze.Indexed())
 					{
 						if (rdo.Checked) n = i;
 					}
